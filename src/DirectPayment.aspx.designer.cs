@@ -4,7 +4,7 @@ namespace ASP
 {
 	
 	[global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-	public class financemod_directpayment_aspx : global::DirectPayment, global::System.Web.IHttpHandler {
+	public partial class financemod_directpayment_aspx : global::DirectPayment, global::System.Web.IHttpHandler {
 		
 		private static bool __initialized;
 		
@@ -28,6 +28,32 @@ namespace ASP
 				global::ASP.financemod_directpayment_aspx.__initialized = true;
 			}
 			this.Server.ScriptTimeout = 30000000;
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		private void __BuildControlTree(financemod_directpayment_aspx __ctrl) {
+			__ctrl.Title = "";
+			__ctrl.MasterPageFile = "~/FinanceMod/FinanceSubSiteMaster.master";
+			__ctrl.EnableEventValidation = false;
+			this.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent1)));
+			this.AddContentTemplate("MainContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent2)));
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		protected override void FrameworkInitialize() {
+			base.FrameworkInitialize();
+			this.SetStringResourcePointer(global::ASP.financemod_directpayment_aspx.__stringResource, 0);
+			this.__BuildControlTree(this);
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		public override int GetTypeHashCode() {
+			return 1464711549;
+		}
+		
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		public new void ProcessRequest(global::System.Web.HttpContext context) {
+			base.ProcessRequest(context);
 		}
 		
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -10,10 +10,9 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data.SqlClient;
 using FarPoint.Web.Spread;
-using FarPoint.Web.Spread.Model;
 using System.Web.Services;
 
-public class TermUpdateBatch : System.Web.UI.Page
+public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
     static ReuasableMethods ObjDataAccess = new ReuasableMethods();
     Hashtable hat = new Hashtable();

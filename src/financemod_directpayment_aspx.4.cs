@@ -29,13 +29,11 @@ namespace ASP {
     #line hidden
     
     #line 4 "..\..\financemod_directpayment.aspx"
-    using FarPoint.Web.Spread.Model;
     
     #line default
     #line hidden
     
     #line 7 "..\..\financemod_directpayment.aspx"
-    using FarPoint.Web.Spread.Charts;
     
     #line default
     #line hidden
@@ -1801,6 +1799,267 @@ namespace ASP {
         
         #line default
         #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton __BuildControlimagebtnstud() {
+            System.Web.UI.WebControls.ImageButton __ctrl;
+            this.imagebtnstud = new System.Web.UI.WebControls.ImageButton();
+            __ctrl = this.imagebtnstud;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "imagebtnstud";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.ImageUrl = "~/images/close.png";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 26px; margin-left: 436" +
+                    "px;");
+            __ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imagebtnstud_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_selectstud() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_selectstud = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_selectstud;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_selectstud";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "font-size: large; color: Green;");
+            __ctrl.Text = "Select the Student";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_college1() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_college1 = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_college1;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_college1";
+            __ctrl.Text = "College";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_college1() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            this.ddl_college1 = new System.Web.UI.WebControls.DropDownList();
+            __ctrl = this.ddl_college1;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "ddl_college1";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(250D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.AutoPostBack = true;
+            __ctrl.CssClass = "textbox textbox1";
+            __ctrl.SelectedIndexChanged += new System.EventHandler(this.ddl_college1_SelectedIndexChanged);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_batch1() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_batch1 = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_batch1;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_batch1";
+            __ctrl.Text = "Batch";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlddl_batch1() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            this.ddl_batch1 = new System.Web.UI.WebControls.DropDownList();
+            __ctrl = this.ddl_batch1;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "ddl_batch1";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.CssClass = "textbox textbox1";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_studgo() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_studgo = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_studgo;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "btn_studgo";
+            __ctrl.Text = "Go";
+            __ctrl.CssClass = "textbox textbox1";
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Click += new System.EventHandler(this.btn_studgo_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllbl_errstud() {
+            System.Web.UI.WebControls.Label __ctrl;
+            this.lbl_errstud = new System.Web.UI.WebControls.Label();
+            __ctrl = this.lbl_errstud;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "lbl_errstud";
+            __ctrl.Visible = false;
+            __ctrl.Font.Bold = true;
+            __ctrl.ForeColor = System.Drawing.Color.Red;
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.SheetView __BuildControl__control157() {
+            FarPoint.Web.Spread.SheetView __ctrl;
+            __ctrl = new FarPoint.Web.Spread.SheetView();
+            __ctrl.SheetName = "Sheet1";
+            __ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control156(FarPoint.Web.Spread.SheetViewCollection __ctrl) {
+            FarPoint.Web.Spread.SheetView __ctrl1 = this.__BuildControl__control157();
+            __ctrl.Add(__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private FarPoint.Web.Spread.FpSpread __BuildControlfproll() {
+            FarPoint.Web.Spread.FpSpread __ctrl;
+            this.fproll = new FarPoint.Web.Spread.FpSpread();
+            __ctrl = this.fproll;
+            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            ((System.Web.UI.Control)(__ctrl)).ID = "fproll";
+            ((System.Web.UI.Control)(__ctrl)).Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "width: 500px;\r\n                                    height: 261px; overflow: auto; border: 0px solid #999999; border-radius: 5px;\r\n                                    background-color: White; box-shadow: 0px 0px 8px #999999;");
+            this.__BuildControl__control156(__ctrl.Sheets);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_studok() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_studok = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_studok;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "btn_studok";
+            __ctrl.CssClass = "textbox textbox1";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 28px;\r\n                                        width: 65px;");
+            __ctrl.Text = "Ok";
+            __ctrl.Visible = false;
+            __ctrl.Click += new System.EventHandler(this.btn_studok_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlbtn_studexit() {
+            System.Web.UI.WebControls.Button __ctrl;
+            this.btn_studexit = new System.Web.UI.WebControls.Button();
+            __ctrl = this.btn_studexit;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "btn_studexit";
+            __ctrl.CssClass = "textbox textbox1";
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "height: 28px;\r\n                                        width: 65px;");
+            __ctrl.Text = "Exit";
+            __ctrl.Visible = false;
+            __ctrl.Click += new System.EventHandler(this.btn_studexit_Click);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpopupstud() {
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl;
+            this.popupstud = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            __ctrl = this.popupstud;
+            __ctrl.TemplateControl = this;
+            __ctrl.ID = "popupstud";
+            __ctrl.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("class", "popupstyle popupheight");
+            ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("style", "background-color: rgba(54, 25, 25, .2);");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            System.Web.UI.WebControls.ImageButton __ctrl1 = this.__BuildControlimagebtnstud();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(14025, 449, true));
+            System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControllbl_selectstud();
+            __parser.AddParsedSubObject(__ctrl2);
+            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(14474, 450, true));
+            System.Web.UI.WebControls.Label __ctrl3 = this.__BuildControllbl_college1();
+            __parser.AddParsedSubObject(__ctrl3);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl4 = this.__BuildControlddl_college1();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
+            System.Web.UI.WebControls.Label __ctrl5 = this.__BuildControllbl_batch1();
+            __parser.AddParsedSubObject(__ctrl5);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
+            System.Web.UI.WebControls.DropDownList __ctrl6 = this.__BuildControlddl_batch1();
+            __parser.AddParsedSubObject(__ctrl6);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                    <td>\r\n                                        "));
+            System.Web.UI.WebControls.Button __ctrl7 = this.__BuildControlbtn_studgo();
+            __parser.AddParsedSubObject(__ctrl7);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    </td>\r\n                                </tr>\r\n                            </table>\r\n                            <div>\r\n                                <p>\r\n                                    "));
+            System.Web.UI.WebControls.Label __ctrl8 = this.__BuildControllbl_errstud();
+            __parser.AddParsedSubObject(__ctrl8);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </p>\r\n                                "));
+            FarPoint.Web.Spread.FpSpread __ctrl9 = this.__BuildControlfproll();
+            __parser.AddParsedSubObject(__ctrl9);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            </div>\r\n                            <br />\r\n                            <center>\r\n                                <div>\r\n                                    "));
+            System.Web.UI.WebControls.Button __ctrl10 = this.__BuildControlbtn_studok();
+            __parser.AddParsedSubObject(__ctrl10);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                    "));
+            System.Web.UI.WebControls.Button __ctrl11 = this.__BuildControlbtn_studexit();
+            __parser.AddParsedSubObject(__ctrl11);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </div>\r\n                            </center>\r\n                        </center>\r\n                    </div>\r\n                </div>\r\n            "));
+            return __ctrl;
+        }
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __RenderContent2(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
+            this.WriteUTF8ResourceString(__w, 17181, 12000, true);
+            parameterContainer.Controls[0].RenderControl(__w);
+            __w.Write("\r\n    <center>\r\n        <span class=\"fontstyleheader\" style=\"color: Green;\">Direct Payment</span>\r\n    </center>\r\n    <table class=\"maintablestyle\">\r\n        <tr>\r\n            <td>\r\n                ");
+            parameterContainer.Controls[1].RenderControl(__w);
+            __w.Write("\r\n                ");
+            parameterContainer.Controls[2].RenderControl(__w);
+            __w.Write("\r\n                ");
+            parameterContainer.Controls[3].RenderControl(__w);
+            __w.Write("\r\n                ");
+            parameterContainer.Controls[4].RenderControl(__w);
+            __w.Write("\r\n                ");
+            parameterContainer.Controls[5].RenderControl(__w);
+            __w.Write("\r\n            </td>\r\n            <td>\r\n                ");
+            parameterContainer.Controls[6].RenderControl(__w);
+            __w.Write("\r\n                ");
+            parameterContainer.Controls[7].RenderControl(__w);
+            __w.Write("\r\n                ");
+            parameterContainer.Controls[8].RenderControl(__w);
+            __w.Write("\r\n                ");
+            parameterContainer.Controls[9].RenderControl(__w);
+            __w.Write("\r\n            </td>\r\n            <td>\r\n                ");
+            parameterContainer.Controls[10].RenderControl(__w);
+            __w.Write("\r\n            </td>\r\n        </tr>\r\n        <tr>\r\n            <td>\r\n                ");
+            parameterContainer.Controls[11].RenderControl(__w);
+            __w.Write("\r\n                ");
+            parameterContainer.Controls[12].RenderControl(__w);
+            __w.Write("\r\n            </td>\r\n            <td colspan=\"2\">\r\n                ");
+            parameterContainer.Controls[13].RenderControl(__w);
+            __w.Write("\r\n            </td>\r\n        </tr>\r\n    </table>\r\n    ");
+            parameterContainer.Controls[14].RenderControl(__w);
+            __w.Write("\r\n    ");
+            parameterContainer.Controls[15].RenderControl(__w);
+            __w.Write("\r\n    ");
+            parameterContainer.Controls[16].RenderControl(__w);
+            __w.Write("\r\n    ");
+            parameterContainer.Controls[17].RenderControl(__w);
+            __w.Write("\r\n    ");
+            parameterContainer.Controls[18].RenderControl(__w);
+            __w.Write("\r\n    ");
+            parameterContainer.Controls[19].RenderControl(__w);
+            __w.Write("\r\n    ");
+            parameterContainer.Controls[20].RenderControl(__w);
+            __w.Write("\r\n    ");
+            parameterContainer.Controls[21].RenderControl(__w);
+            __w.Write("\r\n    ");
+            parameterContainer.Controls[22].RenderControl(__w);
+            __w.Write("\r\n");
+        }
     }
 }
 #pragma warning restore 1591
