@@ -167,13 +167,13 @@ DELIMITER //
 -- latest term; the closing update's count is the call's result.
 CREATE PROCEDURE proc_studenttermandfinancialyear_update()
 BEGIN
-    DECLARE fy INT;
-    DECLARE term VARCHAR(50);
-    SELECT financialyear_pk INTO fy FROM financialyear
-     WHERE From_date <= CURDATE() ORDER BY From_date DESC LIMIT 1;
-    SELECT MAX(TermName) INTO term FROM Semester_Schedule WHERE FYear = fy;
-    UPDATE Registration SET FinYearFK = fy, TermName = term
-     WHERE NOT (FinYearFK <=> fy AND TermName <=> term);
+    UPDATE Registration r
+      JOIN (SELECT f.financialyear_pk AS fy,
+                   (SELECT MAX(s.TermName) FROM Semester_Schedule s WHERE s.FYear = f.financialyear_pk) AS term
+              FROM financialyear f
+             WHERE f.From_date = (SELECT MAX(From_date) FROM financialyear WHERE From_date <= CURDATE())) cur
+       SET r.FinYearFK = cur.fy, r.TermName = cur.term
+     WHERE NOT (r.FinYearFK <=> cur.fy AND r.TermName <=> cur.term);
 END //
 
 -- Sets every student's Mode to the Mode of his year and term.
