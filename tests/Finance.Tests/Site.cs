@@ -179,7 +179,11 @@ namespace Finance.Tests
         /// <summary>Posts the form back as an AutoPostBack control does.</summary>
         public Task<WebPage> PostBack(string id)
         {
-            return Post(NameOf(id), null);
+            IElement e = Find(id);
+            Assert.True(e != null, id + " is not on the page");
+            string script = (e.GetAttribute("onclick") ?? "") + (e.GetAttribute("onchange") ?? "");
+            System.Text.RegularExpressions.Match target = System.Text.RegularExpressions.Regex.Match(script, @"__doPostBack\(\\?'([^'\\]+)");
+            return Post(target.Success ? target.Groups[1].Value : e.GetAttribute("name"), null);
         }
 
         /// <summary>Clicks a submit or image button.</summary>
