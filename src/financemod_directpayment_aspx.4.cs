@@ -2012,9 +2012,9 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __RenderContent2(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
-            this.WriteUTF8ResourceString(__w, 17181, 12000, true);
+            this.WriteUTF8ResourceString(__w, 17181, 12569, true);
             parameterContainer.Controls[0].RenderControl(__w);
-            __w.Write("\r\n    <center>\r\n        <span class=\"fontstyleheader\" style=\"color: Green;\">Direct Payment</span>\r\n    </center>\r\n    <table class=\"maintablestyle\">\r\n        <tr>\r\n            <td>\r\n                ");
+            __w.Write("\r\n    <center>\r\n        <span class=\"fontstyleheader\" style=\"color: Green;\">Direct Payment</span>\r\n    </center>\r\n    <table class=\"maintablestyle\" style=\"width: 1004px;\">\r\n        <tr>\r\n            <td>\r\n                Mode\r\n            </td>\r\n            <td>\r\n                ");
             parameterContainer.Controls[1].RenderControl(__w);
             __w.Write("\r\n                ");
             parameterContainer.Controls[2].RenderControl(__w);
@@ -2024,7 +2024,7 @@ namespace ASP {
             parameterContainer.Controls[4].RenderControl(__w);
             __w.Write("\r\n                ");
             parameterContainer.Controls[5].RenderControl(__w);
-            __w.Write("\r\n            </td>\r\n            <td>\r\n                ");
+            __w.Write("\r\n            </td>\r\n        </tr>\r\n        <tr>\r\n            <td>\r\n                Payee\r\n            </td>\r\n            <td>\r\n                ");
             parameterContainer.Controls[6].RenderControl(__w);
             __w.Write("\r\n                ");
             parameterContainer.Controls[7].RenderControl(__w);
@@ -2032,13 +2032,13 @@ namespace ASP {
             parameterContainer.Controls[8].RenderControl(__w);
             __w.Write("\r\n                ");
             parameterContainer.Controls[9].RenderControl(__w);
-            __w.Write("\r\n            </td>\r\n            <td>\r\n                ");
+            __w.Write("\r\n            </td>\r\n        </tr>\r\n        <tr>\r\n            <td colspan=\"2\">\r\n                ");
             parameterContainer.Controls[10].RenderControl(__w);
-            __w.Write("\r\n            </td>\r\n        </tr>\r\n        <tr>\r\n            <td>\r\n                ");
+            __w.Write("\r\n            </td>\r\n        </tr>\r\n        <tr>\r\n            <td style=\"height: 46px;\">\r\n                ");
             parameterContainer.Controls[11].RenderControl(__w);
-            __w.Write("\r\n                ");
+            __w.Write("\r\n            </td>\r\n            <td>\r\n                ");
             parameterContainer.Controls[12].RenderControl(__w);
-            __w.Write("\r\n            </td>\r\n            <td colspan=\"2\">\r\n                ");
+            __w.Write("\r\n            </td>\r\n        </tr>\r\n        <tr>\r\n            <td>\r\n            </td>\r\n            <td style=\"height: 65px; vertical-align: top;\">\r\n                ");
             parameterContainer.Controls[13].RenderControl(__w);
             __w.Write("\r\n            </td>\r\n        </tr>\r\n    </table>\r\n    ");
             parameterContainer.Controls[14].RenderControl(__w);
