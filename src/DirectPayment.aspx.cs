@@ -344,14 +344,14 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     static decimal toamount(string text)
     {
         decimal value;
-        decimal.TryParse(Convert.ToString(text).Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out value);
+        decimal.TryParse((text ?? "").Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out value);
         return value;
     }
 
     static bool isamount(string text)
     {
         decimal value;
-        return decimal.TryParse(Convert.ToString(text).Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out value);
+        return decimal.TryParse((text ?? "").Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out value);
     }
 
     static string amt(decimal value)
@@ -361,7 +361,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
 
     static bool todate(string text, out DateTime date)
     {
-        return DateTime.TryParseExact(Convert.ToString(text).Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+        return DateTime.TryParseExact((text ?? "").Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
     }
 
     DataSet select(string query)
