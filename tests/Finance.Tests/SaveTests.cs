@@ -71,7 +71,11 @@ namespace Finance.Tests
 
             Assert.Equal("Pay amount exceeds the total amount", page.Text("lbl_alert"));
 
-            page.Set("gridView1_ctl02_txtpaymt", "400");
+            await page.Set("gridView1_ctl02_txtpaymt", "400").PostBack("gridView1_ctl02_ddl_ledgername");
+
+            Assert.Equal("400.00", page.Value("txt_venpayamt"));
+            Assert.Equal((excess - 400).ToString("0.00", CultureInfo.InvariantCulture), page.Value("txt_lbl_vencurbal"));
+
             await page.Click("btnpayment");
 
             Assert.Equal("Saved successfully", page.Text("lbl_alert"));
