@@ -959,7 +959,13 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     [ScriptMethod]
     public static List<string> Getstaffcode(string prefixText, int count)
     {
-        return matches("select staff_code from staffmaster where staff_code like @prefix and college_code=@college and resign=0 order by staff_code", prefixparam(prefixText, collegecode), count);
+        return staffcodes(prefixText, collegecode, count);
+    }
+
+    /// <summary>Codes of a college's staff who have not resigned.</summary>
+    static List<string> staffcodes(string prefixText, string college, int count)
+    {
+        return matches("select staff_code from staffmaster where staff_code like @prefix and college_code=@college and resign=0 order by staff_code", prefixparam(prefixText, college), count);
     }
 
     [WebMethod]
@@ -980,7 +986,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     [ScriptMethod]
     public static List<string> getstaffcode(string prefixText, int count)
     {
-        return matches("select staff_code from staffmaster where staff_code like @prefix and college_code=@college and resign=0 order by staff_code", prefixparam(prefixText, staffcollege), count);
+        return staffcodes(prefixText, staffcollege, count);
     }
 
     protected void TextBox2_OnTextChanged(object sender, EventArgs e)
@@ -1975,7 +1981,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     void printvoucher(string transcode, DateTime vdate, string paymode, List<string[]> lines, decimal total)
     {
         System.Text.StringBuilder html = new System.Text.StringBuilder();
-        html.Append("<div class=\"voucherprint\" style=\"width: 700px; border: 1px solid; padding: 10px;\"><center>");
+        html.Append("<div class=\"voucherprint\" style=\"clear: both; width: 700px; border: 1px solid; padding: 10px;\"><center>");
         if (cbClgFormat.Checked)
         {
             hat.Clear();
