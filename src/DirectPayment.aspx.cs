@@ -411,12 +411,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     {
         hat.Clear();
         hat.Add("college", collegecode);
-        ddl.Items.Clear();
-        DataSet ds = select("select HeaderPK, HeaderName from FM_HeaderMaster where CollegeCode=@college order by HeaderName");
-        foreach (DataRow dr in ds.Tables[0].Rows)
-            ddl.Items.Add(new ListItem(Convert.ToString(dr["HeaderName"]), Convert.ToString(dr["HeaderPK"])));
-        if (ddl.Items.FindByValue(selected) != null)
-            ddl.SelectedValue = selected;
+        filllist(ddl, "select HeaderPK, HeaderName from FM_HeaderMaster where CollegeCode=@college order by HeaderName", selected);
     }
 
     /// <summary>The payment ledgers (LedgerMode 0) of a header.</summary>
@@ -425,12 +420,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
         hat.Clear();
         hat.Add("college", collegecode);
         hat.Add("header", header);
-        ddl.Items.Clear();
-        DataSet ds = select("select LedgerPK, LedgerName from FM_LedgerMaster where HeaderFK=@header and LedgerMode=0 and CollegeCode=@college order by LedgerName");
-        foreach (DataRow dr in ds.Tables[0].Rows)
-            ddl.Items.Add(new ListItem(Convert.ToString(dr["LedgerName"]), Convert.ToString(dr["LedgerPK"])));
-        if (ddl.Items.FindByValue(selected) != null)
-            ddl.SelectedValue = selected;
+        filllist(ddl, "select LedgerPK, LedgerName from FM_LedgerMaster where HeaderFK=@header and LedgerMode=0 and CollegeCode=@college order by LedgerName", selected);
     }
 
     /// <summary>All the college's ledgers, for the deduction lists.</summary>
@@ -438,10 +428,15 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     {
         hat.Clear();
         hat.Add("college", collegecode);
+        filllist(ddl, "select LedgerPK, LedgerName from FM_LedgerMaster where CollegeCode=@college order by LedgerName", selected);
+    }
+
+    /// <summary>Fills a grid row's list from a query of (value, text) and selects the row's value.</summary>
+    void filllist(DropDownList ddl, string query, string selected)
+    {
         ddl.Items.Clear();
-        DataSet ds = select("select LedgerPK, LedgerName from FM_LedgerMaster where CollegeCode=@college order by LedgerName");
-        foreach (DataRow dr in ds.Tables[0].Rows)
-            ddl.Items.Add(new ListItem(Convert.ToString(dr["LedgerName"]), Convert.ToString(dr["LedgerPK"])));
+        foreach (DataRow dr in select(query).Tables[0].Rows)
+            ddl.Items.Add(new ListItem(Convert.ToString(dr[1]), Convert.ToString(dr[0])));
         if (ddl.Items.FindByValue(selected) != null)
             ddl.SelectedValue = selected;
     }
@@ -1653,8 +1648,13 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     /// <summary>The pay amount: the sum of the lines.</summary>
     decimal payamount()
     {
+        return linetotal(paylines());
+    }
+
+    static decimal linetotal(List<string[]> lines)
+    {
         decimal total = 0;
-        foreach (string[] line in paylines())
+        foreach (string[] line in lines)
             total += toamount(line[2]);
         return total;
     }
@@ -1776,7 +1776,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
                 showalert("Please enter the payment amount");
                 return;
             }
-            decimal total = payamount();
+            decimal total = linetotal(lines);
             DateTime vdate;
             if (!todate(txt_vdate.Text, out vdate))
             {
