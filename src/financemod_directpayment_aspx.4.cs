@@ -2012,7 +2012,7 @@ namespace ASP {
         }
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __RenderContent2(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
-            this.WriteUTF8ResourceString(__w, 17181, 12569, true);
+            this.WriteUTF8ResourceString(__w, 17181, 14117, true);
             parameterContainer.Controls[0].RenderControl(__w);
             __w.Write("\r\n    <center>\r\n        <span class=\"fontstyleheader\" style=\"color: Green;\">Direct Payment</span>\r\n    </center>\r\n    <table class=\"maintablestyle\" style=\"width: 1004px;\">\r\n        <tr>\r\n            <td>\r\n                Mode\r\n            </td>\r\n            <td>\r\n                ");
             parameterContainer.Controls[1].RenderControl(__w);
@@ -2038,7 +2038,9 @@ namespace ASP {
             parameterContainer.Controls[11].RenderControl(__w);
             __w.Write("\r\n            </td>\r\n            <td>\r\n                ");
             parameterContainer.Controls[12].RenderControl(__w);
-            __w.Write("\r\n            </td>\r\n        </tr>\r\n        <tr>\r\n            <td>\r\n            </td>\r\n            <td style=\"height: 65px; vertical-align: top;\">\r\n                ");
+            // The header reaches below the student's Include Excess and Include Deposit, which
+            // their builders fix at 269px and 290px down the page, so they stand in it.
+            __w.Write("\r\n            </td>\r\n        </tr>\r\n        <tr>\r\n            <td>\r\n            </td>\r\n            <td style=\"height: 143px; vertical-align: top;\">\r\n                ");
             parameterContainer.Controls[13].RenderControl(__w);
             __w.Write("\r\n            </td>\r\n        </tr>\r\n    </table>\r\n    ");
             parameterContainer.Controls[14].RenderControl(__w);
