@@ -278,6 +278,8 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     static string staffcollege = "";
 
     string usercode = "";
+    // The print of the voucher that the last request saved, kept for the close of its message.
+    string voucherprint = "";
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -313,6 +315,8 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
             vendorcode = Convert.ToString(ViewState["vendorpk"]);
             staffcollege = ddl_college2.SelectedValue;
             contentDiv.Visible = false;
+            voucherprint = Convert.ToString(ViewState["voucherprint"]);
+            ViewState.Remove("voucherprint");
             // Lists that post back with no handler of their own: a row's header, the staff
             // picker's college.
             string target = Convert.ToString(Request.Form["__EVENTTARGET"]);
@@ -378,6 +382,9 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     protected void btn_errorclose_Click(object sender, EventArgs e)
     {
         imgdiv2.Visible = false;
+        // Closing the message of a saved voucher leaves its print on the page.
+        if (voucherprint != "")
+            showprint(voucherprint);
     }
 
     void loadcollege(DropDownList ddl)
@@ -2010,8 +2017,14 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
         if (txt_narr.Text.Trim() != "")
             html.Append("<p>Narration: " + HttpUtility.HtmlEncode(txt_narr.Text.Trim()) + "</p>");
         html.Append("</div>");
-        contentDiv.Controls.Add(new LiteralControl(html.ToString()));
+        showprint(html.ToString());
+    }
+
+    void showprint(string html)
+    {
+        contentDiv.Controls.Add(new LiteralControl(html));
         contentDiv.Visible = true;
+        ViewState["voucherprint"] = html;
     }
 
     #endregion

@@ -56,6 +56,15 @@ namespace Finance.Tests
             Assert.Contains("SAMPLE ARTS AND SCIENCE COLLEGE", print);
             Assert.Equal("", page.Value("txt_rollno"));
             Assert.False(page.Shows("divstudtotpay"));
+
+            await page.Click("btn_errorclose");
+
+            Assert.False(page.Shows("imgdiv2"));
+            Assert.Equal(print, page.Find("contentDiv")?.TextContent);
+
+            await page.Choose("rb_staff").PostBack("rb_staff");
+
+            Assert.False(page.Shows("contentDiv"));
         }
 
         [Fact]
