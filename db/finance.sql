@@ -163,26 +163,33 @@ CREATE TABLE FT_FinInstallment (
 
 DELIMITER //
 
--- Moves every student to the latest financial year that has begun by today and to that year's
--- latest term; the closing update's count is the call's result.
-CREATE PROCEDURE proc_studenttermandfinancialyear_update()
+-- Moves the students of college collegeno ('All': every college) to financial year financialyear and to
+-- that year's latest term; 'Select' (no year chosen) is the latest year that has begun by today. The
+-- closing update's count is the call's result.
+CREATE PROCEDURE proc_studenttermandfinancialyear_update(collegeno VARCHAR(10), financialyear VARCHAR(10))
 BEGIN
     UPDATE Registration r
       JOIN (SELECT f.financialyear_pk AS fy,
                    (SELECT MAX(s.TermName) FROM Semester_Schedule s WHERE s.FYear = f.financialyear_pk) AS term
               FROM financialyear f
-             WHERE f.From_date = (SELECT MAX(From_date) FROM financialyear WHERE From_date <= CURDATE())) cur
+             WHERE IF(financialyear = 'Select',
+                      f.From_date = (SELECT MAX(From_date) FROM financialyear WHERE From_date <= CURDATE()),
+                      CAST(f.financialyear_pk AS CHAR) = financialyear)) cur
        SET r.FinYearFK = cur.fy, r.TermName = cur.term
-     WHERE NOT (r.FinYearFK <=> cur.fy AND r.TermName <=> cur.term);
+     WHERE (collegeno = 'All' OR CAST(r.college_code AS CHAR) = collegeno)
+       AND NOT (r.FinYearFK <=> cur.fy AND r.TermName <=> cur.term);
 END //
 
--- Sets every student's Mode to the Mode of his year and term.
-CREATE PROCEDURE proc_studentmode_update()
+-- Sets the Mode of the students of college collegeno ('All': every college) in financial year
+-- financialyear ('Select': any year) to the Mode of his year and term.
+CREATE PROCEDURE proc_studentmode_update(collegeno VARCHAR(10), financialyear VARCHAR(10))
 BEGIN
     UPDATE Registration r
       JOIN Semester_Schedule s ON s.FYear = r.FinYearFK AND s.TermName = r.TermName
        SET r.Mode = s.Mode
-     WHERE NOT (r.Mode <=> s.Mode);
+     WHERE (collegeno = 'All' OR CAST(r.college_code AS CHAR) = collegeno)
+       AND (financialyear = 'Select' OR CAST(r.FinYearFK AS CHAR) = financialyear)
+       AND NOT (r.Mode <=> s.Mode);
 END //
 
 DELIMITER ;

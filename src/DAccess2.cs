@@ -36,11 +36,6 @@ public class DAccess2
         return ds;
     }
 
-    public int update_method_wo_parameter(string query, string type)
-    {
-        return update_method_with_parameter(query, null, type);
-    }
-
     public int update_method_with_parameter(string query, Hashtable hat, string type)
     {
         using (MySqlConnection con = Open())

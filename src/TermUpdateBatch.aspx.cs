@@ -144,7 +144,7 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
           
 
 
-            int del = d2.update_method_wo_parameter("proc_studenttermandfinancialyear_update", "sp");
+            int del = d2.update_method_with_parameter("proc_studenttermandfinancialyear_update", hat, "sp");
             // Mode Update appears only when this call returns 0. Page_Load hides it on first load,
             // so it follows a term update.
             if (del == 0)
@@ -170,7 +170,7 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
 
 
 
-            int del = d2.update_method_wo_parameter("proc_studentmode_update", "sp");
+            int del = d2.update_method_with_parameter("proc_studentmode_update", hat, "sp");
             if (del == 0)
             {
                 btnmode.Visible = false;

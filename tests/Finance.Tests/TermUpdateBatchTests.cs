@@ -75,5 +75,22 @@ namespace Finance.Tests
 
             Assert.False(page.Shows("btnmode"));
         }
+
+        [Fact]
+        public async Task Update_and_mode_update_take_the_chosen_year()
+        {
+            PutStudentsInFirstYear();
+            WebPage page = (await WebPage.Open(Page)).Pick("ddlbatch", "2025");
+            await page.Click("btnupdate");
+            await page.Click("btnupdate");
+
+            Assert.Equal("ODD", Db.Scalar("SELECT TermName FROM Registration WHERE App_No = 1"));
+
+            Db.Execute("UPDATE Registration SET FinYearFK = 2, TermName = '01/06/2026' WHERE App_No = 4");
+            await page.Click("btnmode");
+
+            Assert.Equal("Odd", Db.Scalar("SELECT Mode FROM Registration WHERE App_No = 1"));
+            Assert.Equal("Even", Db.Scalar("SELECT Mode FROM Registration WHERE App_No = 4"));
+        }
     }
 }
