@@ -156,6 +156,7 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
         }
         catch (Exception)
         {
+            ClientScript.RegisterStartupScript(GetType(), "alert", "alert('Update failed');", true);
         }
     }
 
@@ -180,6 +181,7 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
         }
         catch (Exception)
         {
+            ClientScript.RegisterStartupScript(GetType(), "alert", "alert('Mode update failed');", true);
         }
     }
 }
