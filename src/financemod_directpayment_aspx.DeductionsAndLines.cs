@@ -39,13 +39,12 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender9 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender9";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_lbl_vencurbal";
-            // The filter type is built from the toolkit's FilterTypes enum by its numeric value.
-            // ValidChars below adds the space and the period to what that value allows, so decimal
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender9";
+            @__ctrl.TargetControlID = "txt_lbl_vencurbal";
+            // Digits, and through Custom the space and the period of ValidChars below, so decimal
             // balances can be typed.
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             // The period lets a decimal point through. Without it, amounts such as 1250.75 could
             // not be entered on the client side.
             @__ctrl.ValidChars = " .";
@@ -105,9 +104,8 @@ namespace ASP {
             @__ctrl.ID = "txt_dtsamt";
             @__ctrl.CssClass = "textbox txtheight";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "text-align: right;\r\n                                                                width: 65px; height: 15px;");
-            // The colour is given as red, green and blue bytes (129, 247, 216). Each byte is cast
-            // to int because Color.FromArgb takes int components.
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(129)))), ((int)(((byte)(247)))), ((int)(((byte)(216)))));
+            // The colour is given as red, green and blue (129, 247, 216).
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(129, 247, 216);
             return @__ctrl;
         }
         
@@ -155,7 +153,6 @@ namespace ASP {
         /// </summary>
         public void __DataBinding__control6(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            object BindContainer = (System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer);
             // Eval("Sno") needs a column or property named Sno on the bound item. A missing name
             // throws during binding. A null or DBNull value gives an empty label through
             // Convert.ToString.
@@ -198,7 +195,7 @@ namespace ASP {
             @__ctrl.HeaderText = "S.No";
             // Header colour as red, green and blue bytes (12, 166, 202). The same value is used on
             // every header in both grids, so a colour change has to be made in each place.
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
             this.__BuildControl__control7(@__ctrl.ItemStyle);
@@ -250,7 +247,7 @@ namespace ASP {
             @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control9), null);
             @__ctrl.ItemTemplate = @__tb;
             @__ctrl.HeaderText = "Credit Ledger";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -298,7 +295,7 @@ namespace ASP {
             @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control12), null);
             @__ctrl.ItemTemplate = @__tb;
             @__ctrl.HeaderText = "Debit Ledger";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -329,11 +326,11 @@ namespace ASP {
         private AjaxControlToolkit.FilteredTextBoxExtender __BuildControl__control17() {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender1";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtpaymt";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender1";
+            @__ctrl.TargetControlID = "txtpaymt";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             @__ctrl.ValidChars = " .";
             return @__ctrl;
         }
@@ -367,7 +364,7 @@ namespace ASP {
             @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control15), null);
             @__ctrl.ItemTemplate = @__tb;
             @__ctrl.HeaderText = "Payment";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -501,7 +498,6 @@ namespace ASP {
         /// </summary>
         public void __DataBinding__control21(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            object BindContainer = (System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer);
             @__ctrl.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
         }
 
@@ -537,7 +533,7 @@ namespace ASP {
             @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control20), null);
             @__ctrl.ItemTemplate = @__tb;
             @__ctrl.HeaderText = "S.No";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             @__ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
             this.__BuildControl__control22(@__ctrl.ItemStyle);
@@ -590,7 +586,7 @@ namespace ASP {
             @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control24), null);
             @__ctrl.ItemTemplate = @__tb;
             @__ctrl.HeaderText = "Header Name";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -637,7 +633,7 @@ namespace ASP {
             @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control27), null);
             @__ctrl.ItemTemplate = @__tb;
             @__ctrl.HeaderText = "Ledger Name";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }
@@ -668,11 +664,11 @@ namespace ASP {
         private AjaxControlToolkit.FilteredTextBoxExtender __BuildControl__control32() {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender1";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtpaymt";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 3)));
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender1";
+            @__ctrl.TargetControlID = "txtpaymt";
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.Custom;
             @__ctrl.ValidChars = " .";
             return @__ctrl;
         }
@@ -706,7 +702,7 @@ namespace ASP {
             @__tb = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control30), null);
             @__ctrl.ItemTemplate = @__tb;
             @__ctrl.HeaderText = "Payment";
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return @__ctrl;
         }

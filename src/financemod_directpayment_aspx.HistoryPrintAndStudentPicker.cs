@@ -199,7 +199,7 @@ namespace ASP {
             #line 1155 "..\..\financemod_directpayment.aspx"
             // FromArgb(12, 166, 202) is #0CA6CA, the same colour as the history box border. Every
             // header in this grid uses the same value.
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden
@@ -455,7 +455,7 @@ namespace ASP {
             #line hidden
             
             #line 1165 "..\..\financemod_directpayment.aspx"
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden
@@ -640,7 +640,7 @@ namespace ASP {
             #line hidden
             
             #line 1189 "..\..\financemod_directpayment.aspx"
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden
@@ -822,7 +822,7 @@ namespace ASP {
             #line hidden
             
             #line 1206 "..\..\financemod_directpayment.aspx"
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden
@@ -1006,7 +1006,7 @@ namespace ASP {
             #line hidden
             
             #line 1223 "..\..\financemod_directpayment.aspx"
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden
@@ -1194,7 +1194,7 @@ namespace ASP {
             #line hidden
             
             #line 1240 "..\..\financemod_directpayment.aspx"
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             
             #line default
             #line hidden
@@ -1910,7 +1910,7 @@ namespace ASP {
             FarPoint.Web.Spread.SheetView __ctrl;
             __ctrl = new FarPoint.Web.Spread.SheetView();
             __ctrl.SheetName = "Sheet1";
-            __ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             return __ctrl;
         }
         
@@ -1925,9 +1925,9 @@ namespace ASP {
             FarPoint.Web.Spread.FpSpread __ctrl;
             this.fproll = new FarPoint.Web.Spread.FpSpread();
             __ctrl = this.fproll;
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(__ctrl)).ID = "fproll";
-            ((System.Web.UI.Control)(__ctrl)).Visible = false;
+            __ctrl.ApplyStyleSheetSkin(this.Page);
+            __ctrl.ID = "fproll";
+            __ctrl.Visible = false;
             ((System.Web.UI.IAttributeAccessor)(__ctrl)).SetAttribute("Style", "width: 500px;\r\n                                    height: 261px; overflow: auto; border: 0px solid #999999; border-radius: 5px;\r\n                                    background-color: White; box-shadow: 0px 0px 8px #999999;");
             this.__BuildControl__control156(__ctrl.Sheets);
             return __ctrl;

@@ -218,7 +218,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "FilteredTextBoxExtender11";
             __ctrl.TargetControlID = "txt_order";
-            __ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 15)));
+            __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.LowercaseLetters | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.Custom;
             __ctrl.ValidChars = " ";
             return __ctrl;
         }
@@ -254,7 +254,7 @@ namespace ASP {
             FarPoint.Web.Spread.SheetView __ctrl;
             __ctrl = new FarPoint.Web.Spread.SheetView();
             __ctrl.SheetName = "Sheet1";
-            __ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.SelectionBackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             return __ctrl;
         }
         
@@ -604,9 +604,7 @@ namespace ASP {
         public void __DataBinding__control120(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label lblsno;
             lblsno = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container;
-            Container = ((System.Web.UI.IDataItemContainer)(lblsno.BindingContainer));
-            lblsno.Text = System.Convert.ToString(((object)(this.Eval("Sno"))), System.Globalization.CultureInfo.CurrentCulture);
+            lblsno.Text = System.Convert.ToString(this.Eval("Sno"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -629,7 +627,7 @@ namespace ASP {
             __ctrl = new System.Web.UI.WebControls.TemplateField();
             __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control119), null);
             __ctrl.HeaderText = "Sno";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             return __ctrl;
         }

@@ -886,8 +886,6 @@ namespace ASP
         public void __DataBinding__control52(object sender, System.EventArgs e) {
             global::System.Web.UI.WebControls.Label dataBindingExpressionBuilderTarget;
             dataBindingExpressionBuilderTarget = ((global::System.Web.UI.WebControls.Label)(sender));
-            global::System.Web.UI.IDataItemContainer Container;
-            Container = ((global::System.Web.UI.IDataItemContainer)(dataBindingExpressionBuilderTarget.BindingContainer));
             dataBindingExpressionBuilderTarget.Text = global::System.Convert.ToString(this.Eval("Sno"), global::System.Globalization.CultureInfo.CurrentCulture);
             }
         

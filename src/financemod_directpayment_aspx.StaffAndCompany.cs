@@ -249,20 +249,20 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender2";
+            @__ctrl.ID = "AutoCompleteExtender2";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getstaffcode";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "TextBox2";
+            @__ctrl.TargetControlID = "TextBox2";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -284,12 +284,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender25";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "TextBox2";
+            @__ctrl.ID = "FilteredTextBoxExtender25";
+            @__ctrl.TargetControlID = "TextBox2";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-@,";
             return @__ctrl;
@@ -336,20 +336,20 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender4";
+            @__ctrl.ID = "AutoCompleteExtender4";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getstaff";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "TextBox3";
+            @__ctrl.TargetControlID = "TextBox3";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -371,12 +371,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender26";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "TextBox3";
+            @__ctrl.ID = "FilteredTextBoxExtender26";
+            @__ctrl.TargetControlID = "TextBox3";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-@,";
             return @__ctrl;
@@ -421,12 +421,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender5";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "TextBox4";
+            @__ctrl.ID = "FilteredTextBoxExtender5";
+            @__ctrl.TargetControlID = "TextBox4";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = "  ";
             return @__ctrl;
@@ -471,12 +471,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender2";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "TextBox5";
+            @__ctrl.ID = "FilteredTextBoxExtender2";
+            @__ctrl.TargetControlID = "TextBox5";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = "  ";
             return @__ctrl;
@@ -521,12 +521,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender3";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stftype";
+            @__ctrl.ID = "FilteredTextBoxExtender3";
+            @__ctrl.TargetControlID = "txt_stftype";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " ";
             return @__ctrl;
@@ -571,12 +571,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender4";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stfcat";
+            @__ctrl.ID = "FilteredTextBoxExtender4";
+            @__ctrl.TargetControlID = "txt_stfcat";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " ";
             return @__ctrl;
@@ -621,12 +621,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender10";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stfjn";
+            @__ctrl.ID = "FilteredTextBoxExtender10";
+            @__ctrl.TargetControlID = "txt_stfjn";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = "/ ";
             return @__ctrl;
@@ -886,20 +886,20 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender9";
+            @__ctrl.ID = "AutoCompleteExtender9";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getname3";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_venname";
+            @__ctrl.TargetControlID = "txt_venname";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -921,12 +921,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender27";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_venname";
+            @__ctrl.ID = "FilteredTextBoxExtender27";
+            @__ctrl.TargetControlID = "txt_venname";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-@,";
             return @__ctrl;
@@ -1000,20 +1000,20 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender10";
+            @__ctrl.ID = "AutoCompleteExtender10";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getname2";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_ccont";
+            @__ctrl.TargetControlID = "txt_ccont";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -1035,12 +1035,12 @@ namespace ASP {
             #line hidden
             
             #line 1 "..\..\Finance\DirectPayment.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+            @__ctrl.ApplyStyleSheetSkin(this);
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender28";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_ccont";
+            @__ctrl.ID = "FilteredTextBoxExtender28";
+            @__ctrl.TargetControlID = "txt_ccont";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-@,";
             return @__ctrl;

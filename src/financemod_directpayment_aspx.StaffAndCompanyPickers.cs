@@ -156,9 +156,9 @@ namespace ASP {
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender17 = @__ctrl;
-            ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((global::System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender17";
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_searchby";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender17";
+            @__ctrl.TargetControlID = "txt_searchby";
             @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.UppercaseLetters | global::AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .";
             return @__ctrl;
@@ -169,17 +169,17 @@ namespace ASP {
             global::AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.AutoCompleteExtender();
             this.AutoCompleteExtender5 = @__ctrl;
-            ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((global::System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender5";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoCompleteExtender5";
             @__ctrl.DelimiterCharacters = "";
-            ((global::AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getname1";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_searchby";
+            @__ctrl.TargetControlID = "txt_searchby";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -206,17 +206,17 @@ namespace ASP {
             global::AjaxControlToolkit.AutoCompleteExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.AutoCompleteExtender();
             this.AutoCompleteExtender6 = @__ctrl;
-            ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((global::System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender6";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoCompleteExtender6";
             @__ctrl.DelimiterCharacters = "";
-            ((global::AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "getstaffcode";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_wardencode";
+            @__ctrl.TargetControlID = "txt_wardencode";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -267,7 +267,7 @@ namespace ASP {
             global::FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new global::FarPoint.Web.Spread.SheetView();
             @__ctrl.SheetName = "Sheet1";
-            @__ctrl.SelectionBackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.SelectionBackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             return @__ctrl;
         }
         
@@ -283,9 +283,9 @@ namespace ASP {
             global::FarPoint.Web.Spread.FpSpread @__ctrl;
             @__ctrl = new global::FarPoint.Web.Spread.FpSpread();
             this.Fpstaff = @__ctrl;
-            ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((global::System.Web.UI.Control)(@__ctrl)).ID = "Fpstaff";
-            ((global::System.Web.UI.Control)(@__ctrl)).Visible = false;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Fpstaff";
+            @__ctrl.Visible = false;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "width: 723px;\r\n                                    height: 261px; overflow: auto; border: 0px solid #999999; border-radius: 5px;\r\n                                    background-color: White; box-shadow: 0px 0px 8px #999999;");
             this.__BuildControl__control110(@__ctrl.Sheets);
             return @__ctrl;
@@ -537,10 +537,10 @@ namespace ASP {
             global::AjaxControlToolkit.PopupControlExtender @__ctrl;
             @__ctrl = new global::AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender1 = @__ctrl;
-            ((global::System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((global::System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((global::System.Web.UI.Control)(@__ctrl)).ID = "PopupControlExtender1";
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_vencomname";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "PopupControlExtender1";
+            @__ctrl.TargetControlID = "txt_vencomname";
             @__ctrl.PopupControlID = "panel1";
             @__ctrl.Position = global::AjaxControlToolkit.PopupControlPopupPosition.Bottom;
             return @__ctrl;
@@ -618,7 +618,7 @@ namespace ASP {
             global::FarPoint.Web.Spread.SheetView @__ctrl;
             @__ctrl = new global::FarPoint.Web.Spread.SheetView();
             @__ctrl.SheetName = "Sheet1";
-            @__ctrl.SelectionBackColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.SelectionBackColor = global::System.Drawing.Color.FromArgb(12, 166, 202);
             return @__ctrl;
         }
         
