@@ -1858,7 +1858,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
             hat.Clear();
             hat.Add("date", vdate);
             DataSet dsyear = select("select financialyear_pk from financialyear where From_date<=@date and To_date>=@date");
-            object finyear = dsyear.Tables[0].Rows.Count > 0 ? dsyear.Tables[0].Rows[0]["financialyear_pk"] : (object)DBNull.Value;
+            object finyear = dsyear.Tables[0].Rows.Count > 0 ? dsyear.Tables[0].Rows[0]["financialyear_pk"] : DBNull.Value;
             if (memtype == "4" && Convert.ToString(ViewState["otherpk"]) == "")
                 ViewState["otherpk"] = addotherpayee();
             if (memtype == "4")

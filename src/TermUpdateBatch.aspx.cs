@@ -81,13 +81,13 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
 
             singleuser = Session["single_user"].ToString();
             groupcode = Session["group_code"].ToString();
-            Loadfolder();
+            loadcollege();
             loadfinanceyear(ddlclg, ddlbatch);
             btnmode.Visible = false;
         }
     }
 
-    public void Loadfolder()
+    public void loadcollege()
     {
         ddlclg.Items.Clear();
         ddlclg.Items.Add("All");
@@ -98,10 +98,7 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
         ddl_fsec.Items.Clear();
         string financeyear = "select financialyear.*,DATEPART(year,From_date) as [year] from financialyear order by First_year";
         ddl_fsec.Items.Clear();
-        DataSet dsfyear = new DataSet();
-        dsfyear.Clear();
-        dsfyear.Dispose();
-        dsfyear = ObjDataAccess.select_method(financeyear, hat, "Text");
+        DataSet dsfyear = ObjDataAccess.select_method(financeyear, hat, "Text");
         if (dsfyear.Tables[0].Rows.Count > 0)
         {
             ddl_fsec.DataSource = dsfyear;
@@ -114,7 +111,7 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
             // placeholder at index 0. The first year keeps its plain label.
             for (int i = 2; i < ddl_fsec.Items.Count; i++)
             {
-                string fromyear = ddl_fsec.Items[i].Value.ToString();
+                string fromyear = ddl_fsec.Items[i].Value;
                 string query = "select max(TermName) [to_date] from Semester_Schedule where Semester_Schedule.FYear='" + fromyear + "'";
                 DataSet dss = ObjDataAccess.select_method(query, hat, "Text");
 
@@ -125,7 +122,7 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
                 {
                     // Only terms with exactly two '/' separators add the value of the item just
                     // above to this label.
-                    ddl_fsec.Items[i].Text = ddl_fsec.Items[i].Text + " - " + ddl_fsec.Items[i - 1].Value.ToString();
+                    ddl_fsec.Items[i].Text = ddl_fsec.Items[i].Text + " - " + ddl_fsec.Items[i - 1].Value;
                 }
             }
         }
@@ -144,10 +141,10 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
           
 
 
-            int del = d2.update_method_with_parameter("proc_studenttermandfinancialyear_update", hat, "sp");
+            int updated = d2.update_method_with_parameter("proc_studenttermandfinancialyear_update", hat, "sp");
             // Mode Update appears only when this call returns 0. Page_Load hides it on first load,
             // so it follows a term update.
-            if (del == 0)
+            if (updated == 0)
             {
                 btnmode.Visible = true;
 
@@ -171,8 +168,8 @@ public class TermUpdateBatch : System.Web.UI.Page, System.Web.SessionState.IRequ
 
 
 
-            int del = d2.update_method_with_parameter("proc_studentmode_update", hat, "sp");
-            if (del == 0)
+            int updated = d2.update_method_with_parameter("proc_studentmode_update", hat, "sp");
+            if (updated == 0)
             {
                 btnmode.Visible = false;
 
