@@ -390,12 +390,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     void loadcollege(DropDownList ddl)
     {
         hat.Clear();
-        ddl.Items.Clear();
-        DataSet ds = select("select college_code, collname from collinfo order by college_code");
-        ddl.DataSource = ds;
-        ddl.DataTextField = "collname";
-        ddl.DataValueField = "college_code";
-        ddl.DataBind();
+        filllist(ddl, "select college_code, collname from collinfo order by college_code", "");
     }
 
     /// <summary>The college's next voucher number: one more than its highest so far.</summary>
@@ -438,8 +433,8 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
         filllist(ddl, "select LedgerPK, LedgerName from FM_LedgerMaster where CollegeCode=@college order by LedgerName", selected);
     }
 
-    /// <summary>Fills a grid row's list from a query of (value, text) and selects the row's value.</summary>
-    void filllist(DropDownList ddl, string query, string selected)
+    /// <summary>Fills a list from a query of (value, text) and selects the given value where it is listed.</summary>
+    void filllist(ListControl ddl, string query, string selected)
     {
         ddl.Items.Clear();
         foreach (DataRow dr in select(query).Tables[0].Rows)
@@ -460,12 +455,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
     {
         hat.Clear();
         hat.Add("college", collegecode);
-        ddl_group.Items.Clear();
-        DataSet ds = select("select MasterCode, MasterValue from CO_MasterValues where MasterCriteria='IdentityType' and CollegeCode=@college order by MasterValue");
-        ddl_group.DataSource = ds;
-        ddl_group.DataTextField = "MasterValue";
-        ddl_group.DataValueField = "MasterCode";
-        ddl_group.DataBind();
+        filllist(ddl_group, "select MasterCode, MasterValue from CO_MasterValues where MasterCriteria='IdentityType' and CollegeCode=@college order by MasterValue", "");
     }
 
     /// <summary>What was credited to a cash or petty cash ledger less what was paid from it.</summary>
@@ -565,12 +555,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
         hat.Clear();
         hat.Add("college", collegecode);
         hat.Add("mode", mode);
-        ddlapyledg.Items.Clear();
-        DataSet ds = select("select LedgerPK, LedgerName from FM_LedgerMaster where LedgerMode=@mode and CollegeCode=@college order by LedgerName");
-        ddlapyledg.DataSource = ds;
-        ddlapyledg.DataTextField = "LedgerName";
-        ddlapyledg.DataValueField = "LedgerPK";
-        ddlapyledg.DataBind();
+        filllist(ddlapyledg, "select LedgerPK, LedgerName from FM_LedgerMaster where LedgerMode=@mode and CollegeCode=@college order by LedgerName", "");
         txtpayamt.Text = ddlapyledg.Items.Count > 0 ? amt(ledgerbalance(ddlapyledg.SelectedValue)) : "";
     }
 
@@ -1076,12 +1061,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
         staffcollege = ddl_college2.SelectedValue;
         hat.Clear();
         hat.Add("college", ddl_college2.SelectedValue);
-        ddl_department3.Items.Clear();
-        DataSet ds = select("select dept_code, dept_name from hrdept_master where college_code=@college order by dept_name");
-        ddl_department3.DataSource = ds;
-        ddl_department3.DataTextField = "dept_name";
-        ddl_department3.DataValueField = "dept_code";
-        ddl_department3.DataBind();
+        filllist(ddl_department3, "select dept_code, dept_name from hrdept_master where college_code=@college order by dept_name", "");
     }
 
     protected void ddl_searchby_SelectedIndexChanged(object sender, EventArgs e)
@@ -1292,12 +1272,7 @@ public class DirectPayment : System.Web.UI.Page, IRequiresSessionState
         popupvender.Visible = true;
         hat.Clear();
         hat.Add("college", collegecode);
-        chkl_vencomname.Items.Clear();
-        DataSet ds = select("select VendorPK, VendorCompName from CO_VendorMaster where VendorType=1 and college_code=@college order by VendorCompName");
-        chkl_vencomname.DataSource = ds;
-        chkl_vencomname.DataTextField = "VendorCompName";
-        chkl_vencomname.DataValueField = "VendorPK";
-        chkl_vencomname.DataBind();
+        filllist(chkl_vencomname, "select VendorPK, VendorCompName from CO_VendorMaster where VendorType=1 and college_code=@college order by VendorCompName", "");
         chk_vencomname.Checked = false;
         txt_vencomname.Text = "--Select--";
         divFpsvender.Visible = false;
